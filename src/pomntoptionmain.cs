@@ -2013,7 +2013,7 @@ namespace pomntoption_
         }
 
         /// <summary>
-        /// exx is not used. The handler returns true, so it adds no failure of its own.
+        /// ex is not used. The handler returns true, so it adds no failure of its own.
         /// </summary>
         public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
         {
